@@ -1,0 +1,10 @@
+namespace AlvaRa
+{
+    class TicketManagement
+    {
+        public TicketManagement()
+        {
+        }
+
+    }
+}
