@@ -1,0 +1,6 @@
+namespace AlvaRa
+{
+    class Review
+    {
+    }
+}
