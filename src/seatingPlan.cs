@@ -107,8 +107,8 @@ namespace AlvaRa
 
                     {
                         Seat = new SeatNumber(true, "");
-                        Seat.Left = col * 41;
-                        Seat.Top = row * 38;
+                        Seat.Left = col * Seat.Width;
+                        Seat.Top = row * Seat.Height;
                         
                         switch (index)
                         {
