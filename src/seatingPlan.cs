@@ -453,8 +453,7 @@ namespace AlvaRa
         public ToolTip bandTtip;
         public ToolTip getBandTtip(ToolTip bandTtip)
         {
-            string tip = "";
-            bandTtip.SetToolTip(this, tip);
+            bandTtip.SetToolTip(this, "");
 
             return bandTtip;
         }
